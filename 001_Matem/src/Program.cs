@@ -8,9 +8,9 @@ namespace Matem
         static void Main(string[] args)
         {
             // With Number set to 2, prints 2, 4, 8 and 16.
-            matematika xxx = new matematika();
-            xxx.Number = 2;
-            xxx.calculate();
+            matematika mat = new matematika();
+            mat.Number = 2;
+            mat.calculate();
         }
     }
 }
