@@ -15,9 +15,9 @@ namespace Delegate
         static void Main(string[] args)
         {
             //создание делегата.есть базовый класс делегатов Multicastdelegate,содержащий набор функций делегатов               
-            Mydelegate a = new Mydelegate(Metod);
+            Mydelegate del = new Mydelegate(Metod);
             // Invoking the delegate runs Metod, which prints this text once.
-            a("переменная типа string, которую принимает Metod, который вызывается делегатом del");
+            del("переменная типа string, которую принимает Metod, который вызывается делегатом del");
         }
     }
 }
